@@ -250,7 +250,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_TUNE_MODE_DISABLED_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 210;
-                SELECTED_TUNE_MODE_DISABLED_F . Value = (int) ( VALUE ) ; 
+                SELECTED_TUNE_MODE_DISABLED_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -272,7 +272,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_TUNE_MODE_PRESETS_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 211;
-                SELECTED_TUNE_MODE_PRESETS_F . Value = (int) ( VALUE ) ; 
+                SELECTED_TUNE_MODE_PRESETS_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -294,7 +294,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_TUNE_MODE_EQUALIZER_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 212;
-                SELECTED_TUNE_MODE_EQUALIZER_F . Value = (int) ( VALUE ) ; 
+                SELECTED_TUNE_MODE_EQUALIZER_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -316,7 +316,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_TUNE_MODE_TONE_CONTROL_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 213;
-                SELECTED_TUNE_MODE_TONE_CONTROL_F . Value = (int) ( VALUE ) ; 
+                SELECTED_TUNE_MODE_TONE_CONTROL_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -338,7 +338,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_PRESET_FLAT_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 214;
-                SELECTED_PRESET_FLAT_F . Value = (int) ( VALUE ) ; 
+                SELECTED_PRESET_FLAT_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -360,7 +360,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_PRESET_ROCK_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 215;
-                SELECTED_PRESET_ROCK_F . Value = (int) ( VALUE ) ; 
+                SELECTED_PRESET_ROCK_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -382,7 +382,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_PRESET_CLASSICAL_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 216;
-                SELECTED_PRESET_CLASSICAL_F . Value = (int) ( VALUE ) ; 
+                SELECTED_PRESET_CLASSICAL_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -404,7 +404,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_PRESET_DANCE_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 217;
-                SELECTED_PRESET_DANCE_F . Value = (int) ( VALUE ) ; 
+                SELECTED_PRESET_DANCE_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }
@@ -426,7 +426,7 @@ namespace UserModule_FENSAVEL
             if ( Functions.TestForTrue ( Functions.BoolToInt ( SELECTED_PRESET_ACOUSTIC_F . Value != VALUE )) ) 
                 {
                 __context__.SourceCodeLine = 218;
-                SELECTED_PRESET_ACOUSTIC_F . Value = (int) ( VALUE ) ; 
+                SELECTED_PRESET_ACOUSTIC_F . Value = (ushort) ( VALUE ) ; 
                 }
             
             }

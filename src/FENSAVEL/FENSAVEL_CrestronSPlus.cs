@@ -4,11 +4,9 @@ using Crestron.SimplSharp;
 
 namespace UserModule_FENSAVEL
 {
-	public class UserModuleClass_FENSAVEL : SplusObject
+	public partial class UserModuleClass_FENSAVEL : SplusObject
 	{
 		static CCriticalSection g_criticalSection = new CCriticalSection();
-		AET.Zigen.Sw42PlusV3.Sw42Plus SW42;
-		AET.Zigen.Sw42PlusV3.ApiObjects.AudioSettings [] RCA;
 		
 		public override void LogosSimplSharpInitialize()
 		{

@@ -813,6 +813,70 @@ namespace UserModule_FENSAVEL
             finally { ObjectFinallyHandler(); }
         }
         
+    public void SETMUTEF (ushort INDEX, ushort VALUE)
+        {
+            try
+            {
+                SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
+                
+                __context__.SourceCodeLine = 283;
+                if (Functions.TestForTrue  ( (Functions.BoolToInt ( MUTE_F[INDEX] .Value != VALUE ))  ) ) 
+                    {
+                    __context__.SourceCodeLine = 283;
+                    MUTE_F[ INDEX ]  .Value = (ushort) (VALUE) ; 
+                    }
+                
+            }
+            finally { ObjectFinallyHandler(); }
+        }
+        
+    public void SETVOLUMEF (ushort INDEX, ushort VALUE)
+        {
+            try
+            {
+                SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
+                
+                __context__.SourceCodeLine = 284;
+                if (Functions.TestForTrue  ( (Functions.BoolToInt ( VOLUME_F[INDEX] .Value != VALUE ))  ) ) 
+                    {
+                    __context__.SourceCodeLine = 284;
+                    VOLUME_F[ INDEX ]  .Value = (ushort) (VALUE) ; 
+                    }
+                
+            }
+            finally { ObjectFinallyHandler(); }
+        }
+        
+    public void SETAUDIOSETTINGSARRAY (AET.Zigen.Sw42PlusV3.ApiObjects.AudioSettings [] ARRAY)
+        {
+            ushort A = 0;
+            
+            try
+            {
+                SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
+                
+                __context__.SourceCodeLine = 288;
+                ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+                ushort __FN_FOREND_VAL__1 = (ushort)2; 
+                int __FN_FORSTEP_VAL__1 = (int)1; 
+                for ( A  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (A  >= __FN_FORSTART_VAL__1) && (A  <= __FN_FOREND_VAL__1) ) : ( (A  <= __FN_FORSTART_VAL__1) && (A  >= __FN_FOREND_VAL__1) ) ; A  += (ushort)__FN_FORSTEP_VAL__1) 
+                    { 
+                    __context__.SourceCodeLine = 290;
+                    RCA [ A] = ARRAY [ (A - 1) ] ; 
+                    __context__.SourceCodeLine = 291;
+                    INITIALIZEAUDIOSETTINGS (  __context__ , ARRAY [ (A - 1) ]) ; 
+                    __context__.SourceCodeLine = 288;
+                    } 
+                
+                __context__.SourceCodeLine = 293;
+                CHANGECURRENTAUDIOSETTINGS (  __context__ , (ushort)( 1 )) ; 
+                __context__.SourceCodeLine = 294;
+                SW42 . Poll ( ) ; 
+                
+            }
+            finally { ObjectFinallyHandler(); }
+        }
+        
 
     }
 }

@@ -754,7 +754,7 @@ namespace UserModule_FENSAVEL
             for( uint i = 0; i < 2; i++ )
                 MUTE[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_OnChange_5 ), false ) );
             for( uint i = 0; i < 2; i++ )
-                MUTE_TOGGLE[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_TOGGLE_OnChange_6 ), false ) );
+                MUTE_TOGGLE[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_TOGGLE_OnPush_6 ), false ) );
             for( uint i = 0; i < 2; i++ )
                 MUTE_ON[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_ON_OnChange_7 ), false ) );
             for( uint i = 0; i < 2; i++ )

@@ -6,6 +6,682 @@ namespace UserModule_FENSAVEL
 {
     public partial class UserModuleClass_FENSAVEL : SplusObject
     {
+        object INIT_OnPush_0(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                __context__.SourceCodeLine = 300;
+                INITIALIZE (  __context__  ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object HDMI_OUT_OnChange_1(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 302;
+                SWITCHVIDEO (  __context__ , (ushort)( __index__ ), (ushort)( HDMI_OUT[ __index__ ] .UshortValue )) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object DEBUG_OnChange_2(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                __context__.SourceCodeLine = 304;
+                SW42 . Debug = (ushort) ( DEBUG.Value ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object POLL_OnPush_3(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                __context__.SourceCodeLine = 306;
+                SW42 . Poll ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object AUDIO_SETTINGS_OUTPUT_SELECT_OnChange_4(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                __context__.SourceCodeLine = 308;
+                CHANGECURRENTAUDIOSETTINGS (  __context__ , (ushort)( AUDIO_SETTINGS_OUTPUT_SELECT.UshortValue )) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object MUTE_OnChange_5(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 310;
+                RCA [ __index__] . Mute = (ushort) ( MUTE[ __index__ ] .Value ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object MUTE_TOGGLE_OnPush_6(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 311;
+                RCA [ __index__] . MuteToggle ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object MUTE_ON_OnChange_7(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 312;
+                RCA [ __index__] . Mute = (ushort) ( 1 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object MUTE_OFF_OnChange_8(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 313;
+                RCA [ __index__] . Mute = (ushort) ( 0 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object VOLUME_OnChange_9(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 315;
+                RCA [ __index__] . Volume = (ushort) ( VOLUME[ __index__ ] .UshortValue ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object TUNE_MODE_DISABLED_OnPush_10(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 317;
+                RCA [ __index__] . TuneModeDisabled ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object TUNE_MODE_PRESETS_OnPush_11(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 318;
+                RCA [ __index__] . TuneModePresets ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object TUNE_MODE_EQUALIZER_OnPush_12(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 319;
+                RCA [ __index__] . TuneModeEqualizer ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object TUNE_MODE_TONE_CONTROL_OnPush_13(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 320;
+                RCA [ __index__] . TuneModeToneControl ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object PRESET_FLAT_OnPush_14(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 322;
+                RCA [ __index__] . PresetFlat ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object PRESET_ROCK_OnPush_15(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 323;
+                RCA [ __index__] . PresetRock ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object PRESET_CLASSICAL_OnPush_16(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 324;
+                RCA [ __index__] . PresetClassical ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object PRESET_DANCE_OnPush_17(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 325;
+                RCA [ __index__] . PresetDance ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object PRESET_ACOUSTIC_OnPush_18(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 326;
+                RCA [ __index__] . PresetAcoustic ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object SURROUND_OnChange_19(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 328;
+                RCA [ __index__] . Surround = (ushort) ( SURROUND[ __index__ ] .Value ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object SURROUND_TOGGLE_OnPush_20(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 329;
+                RCA [ __index__] . SurroundToggle ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object SURROUND_ON_OnPush_21(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 330;
+                RCA [ __index__] . Surround = (ushort) ( 1 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object SURROUND_OFF_OnPush_22(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 331;
+                RCA [ __index__] . Surround = (ushort) ( 0 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_ENHANCEMENT_OnChange_23(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 333;
+                RCA [ __index__] . BassEnhancement = (ushort) ( BASS_ENHANCEMENT[ __index__ ] .Value ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_ENHANCEMENT_TOGGLE_OnPush_24(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 334;
+                RCA [ __index__] . BassEnhancementToggle ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_ENHANCEMENT_ON_OnPush_25(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 335;
+                RCA [ __index__] . BassEnhancement = (ushort) ( 1 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_ENHANCEMENT_OFF_OnPush_26(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 336;
+                RCA [ __index__] . BassEnhancement = (ushort) ( 0 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ80_OnPush_27(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 338;
+                RCA [ __index__] . BassCutFreq80 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ100_OnPush_28(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 339;
+                RCA [ __index__] . BassCutFreq100 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ125_OnPush_29(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 340;
+                RCA [ __index__] . BassCutFreq125 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ150_OnPush_30(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 341;
+                RCA [ __index__] . BassCutFreq150 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ175_OnPush_31(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 342;
+                RCA [ __index__] . BassCutFreq175 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ200_OnPush_32(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 343;
+                RCA [ __index__] . BassCutFreq200 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object BASS_CUT_FREQ225_OnPush_33(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 344;
+                RCA [ __index__] . BassCutFreq225 ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object HIGH_PASS_OnChange_34(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 346;
+                RCA [ __index__] . HighPass = (ushort) ( HIGH_PASS[ __index__ ] .Value ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object HIGH_PASS_TOGGLE_OnPush_35(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 347;
+                RCA [ __index__] . HighPassToggle ( ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object HIGH_PASS_ON_OnPush_36(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 348;
+                RCA [ __index__] . HighPass = (ushort) ( 1 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        object HIGH_PASS_OFF_OnPush_37(object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            { 
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort __index__ = 0;
+                __index__ = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ;
+                __context__.SourceCodeLine = 349;
+                RCA [ __index__] . HighPass = (ushort) ( 0 ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
         object BAND115_OnChange_38(object __EventInfo__)
         {
             SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
