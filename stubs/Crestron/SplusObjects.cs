@@ -252,11 +252,12 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class DigitalOutput : SplusSignal
+    // A digital or analog output: a 16-bit value.
+    public abstract class UshortOutput : SplusSignal
     {
         ushort value;
 
-        public DigitalOutput(uint number, SplusObject owner) : base(owner, 0)
+        internal UshortOutput(SplusObject owner) : base(owner, 0)
         {
         }
 
@@ -279,30 +280,17 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class AnalogOutput : SplusSignal
+    public class DigitalOutput : UshortOutput
     {
-        ushort value;
-
-        public AnalogOutput(uint number, SplusObject owner) : base(owner, 0)
+        public DigitalOutput(uint number, SplusObject owner) : base(owner)
         {
         }
+    }
 
-        public ushort Value
+    public class AnalogOutput : UshortOutput
+    {
+        public AnalogOutput(uint number, SplusObject owner) : base(owner)
         {
-            get { return value; }
-            set
-            {
-                if (this.value != value)
-                {
-                    this.value = value;
-                    Report();
-                }
-            }
-        }
-
-        internal override string Text
-        {
-            get { return value.ToString(); }
         }
     }
 
