@@ -117,6 +117,10 @@ namespace Tests
             Drive("MUTE[2]", 1);
             Assert.Equal("false", OnDevice(1, "mute"));
             Assert.Equal("0", host.Read("MUTE_F[1]"));
+            Drive("MUTE_ON[2]", 1);
+            Press("MUTE_OFF[2]");
+            Drive("MUTE_ON[2]", 0);
+            Assert.Equal("false", OnDevice(2, "mute"));
         }
 
         [Fact]

@@ -756,9 +756,9 @@ namespace UserModule_FENSAVEL
             for( uint i = 0; i < 2; i++ )
                 MUTE_TOGGLE[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_TOGGLE_OnPush_6 ), false ) );
             for( uint i = 0; i < 2; i++ )
-                MUTE_ON[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_ON_OnChange_7 ), false ) );
+                MUTE_ON[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_ON_OnPush_7 ), false ) );
             for( uint i = 0; i < 2; i++ )
-                MUTE_OFF[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_OFF_OnChange_8 ), false ) );
+                MUTE_OFF[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( MUTE_OFF_OnPush_8 ), false ) );
             for( uint i = 0; i < 2; i++ )
                 VOLUME[i+1].OnAnalogChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( new Amib.Threading.Internal.SmartThreadSPLUSGLobalEventHandler( VOLUME_OnChange_9 ), false ) );
             for( uint i = 0; i < 2; i++ )

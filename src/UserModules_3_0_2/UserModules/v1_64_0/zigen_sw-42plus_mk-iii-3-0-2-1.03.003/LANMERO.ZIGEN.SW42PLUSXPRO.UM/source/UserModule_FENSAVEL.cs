@@ -124,7 +124,7 @@ namespace UserModule_FENSAVEL
             return this;
             
         }
-        object MUTE_ON_OnChange_7(object __EventInfo__)
+        object MUTE_ON_OnPush_7(object __EventInfo__)
         {
             SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
@@ -142,7 +142,7 @@ namespace UserModule_FENSAVEL
             return this;
             
         }
-        object MUTE_OFF_OnChange_8(object __EventInfo__)
+        object MUTE_OFF_OnPush_8(object __EventInfo__)
         {
             SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
